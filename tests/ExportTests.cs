@@ -13,7 +13,7 @@ public class ExportTests
     public async Task ExcelNeedsAReportNameThenGivesEveryRowOfTheReport()
     {
         Form page = await (await Form.Open()).Go();
-        page = await page.Set("RadioButtonList3", "4").Set("ddlpage", "1").Click("btnExcel");
+        page = await page.Click("btnExcel");
         Assert.Equal("Please enter the report name", page.Text("lblnorecc"));
 
         page = await (await page.Set("DropDownListpage", "Others").PostBack("DropDownListpage")).Set("TextBoxother", "3").PostBack("TextBoxother");
