@@ -18,10 +18,10 @@ public class ExportTests
 
         page = await (await page.Set("DropDownListpage", "Others").PostBack("DropDownListpage")).Set("TextBoxother", "3").PostBack("TextBoxother");
         page = await page.Set("ddlpage", "2").PostBack("ddlpage");
-        var response = await page.Set("txtexcelname", "CAT1_SecA").Submit(null, "btnExcel");
+        var response = await page.Set("txtexcelname", "CAT1,SecA").Submit(null, "btnExcel");
 
         Assert.Equal("application/vnd.ms-excel", response.Content.Headers.ContentType.MediaType);
-        Assert.Equal("attachment; filename=CAT1_SecA.xls", string.Join("", response.Content.Headers.GetValues("Content-Disposition")));
+        Assert.Equal("attachment; filename=\"CAT1,SecA.xls\"", string.Join("", response.Content.Headers.GetValues("Content-Disposition")));
         var rows = Form.Cells(await response.Content.ReadAsStringAsync());
         Assert.Equal(new[] { "S.No", "S.No", "1", "2", "3", "4" }, rows.Select(row => row[0]));
         Assert.Equal("H (4)", rows[1][3]);

@@ -399,7 +399,7 @@ public partial class Consolidated_report : System.Web.UI.Page
         gridview1.RenderControl(new HtmlTextWriter(html));
         Response.ClearContent();
         Response.ContentType = "application/vnd.ms-excel";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xls");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
         Response.Write(html.ToString());
         Response.End();
     }
